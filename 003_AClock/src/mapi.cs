@@ -1,5 +1,21 @@
 namespace AClock
 {
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("3f47025d-50d2-48bb-9f67-b731a9da2437")]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface __AnalogClock
+    {
+    }
+
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(__AnalogClock), typeof(__AnalogClock_EventProvider))]
+    public interface __AnalogClock_Event
+    {
+    }
+
+    public interface _AnalogClock
+    {
+    }
+
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class __AnalogClock_SinkHelper : __AnalogClock
