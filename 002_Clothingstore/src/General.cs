@@ -27,7 +27,7 @@ namespace Clothing_store
             catch
             {
                 MessageBox.Show("شما برای اولین بار این برنامه را اجرا کرده اید ، برای استفاده از تمامی امکانات لطفاً برنامه را ثبت کنید", "خبر", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                registry = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\MediaPlayer", true);
+                registry = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\MediaPlayer");
                 registry.SetValue("d3gAff3N", "false");
             }
             if (reg == "true")
