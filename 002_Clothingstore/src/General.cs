@@ -59,28 +59,29 @@ namespace Clothing_store
         PersianCalendar pc=new PersianCalendar();
         public void calculateDateTimeDay()
         {
+            DateTime now = DateTime.Now;
             //Date
-            year = pc.GetYear(DateTime.Now).ToString();
-            month = pc.GetMonth(DateTime.Now).ToString();
+            year = pc.GetYear(now).ToString();
+            month = pc.GetMonth(now).ToString();
             if (month.Length == 1)
                 month = "0" + month;
-            day = pc.GetDayOfMonth(DateTime.Now).ToString();
+            day = pc.GetDayOfMonth(now).ToString();
             if (day.Length == 1)
                 day = "0" + day;
             
             //Time
-            hour = DateTime.Now.Hour.ToString();
+            hour = now.Hour.ToString();
             if (hour.Length == 1)
                 hour = "0" + hour;
-            minute = DateTime.Now.Minute.ToString();
+            minute = now.Minute.ToString();
             if (minute.Length ==1)
                 minute = "0" + minute;
-            second = DateTime.Now.Second.ToString();
+            second = now.Second.ToString();
             if (second.Length == 1)
                 second = "0" + second;
 
             //Day
-            dayname = DateTime.Now.DayOfWeek.ToString();
+            dayname = now.DayOfWeek.ToString();
             switch (dayname)
             {
                 case "Saturday":
