@@ -44,9 +44,9 @@ namespace AClock
 
             // The 16-byte array is the event interface's GUID; FindConnectionPoint passes it by
             // ref and returns the matching connection point.
-            TempGUID = new System.Guid((new byte[] { 93, 2, 71, 63, 210, 80, 187, 72, 159, 103, 183, 49, 169, 218, 36, 55 }));
+            TempGUID = new System.Guid(new byte[] { 93, 2, 71, 63, 210, 80, 187, 72, 159, 103, 183, 49, 169, 218, 36, 55 });
             m___AnalogClock_EventProvider__ConnectionPointContainer.FindConnectionPoint(ref TempGUID, out pCP);
-            m___AnalogClock_EventProvider__ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m___AnalogClock_EventProvider__ConnectionPoint = pCP;
             // Holds one sink helper per subscriber.
             m___AnalogClock_EventProvider__aEventSinkHelpers = new System.Collections.ArrayList();
         }
